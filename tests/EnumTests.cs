@@ -8,7 +8,7 @@ namespace MeldeRix.Tests
 {
 	public class EnumTests
 	{
-		// Every member name with its numeric code, in declaration order: the contract with the consumer.
+		// Every member name with its numeric code, in order of code: the contract with the consumer.
 		static void AssertMembers<T>(params string[] expected) where T : Enum
 		{
 			Assert.Equal(expected, Enum.GetValues(typeof(T)).Cast<T>().Select(v => v + "=" + Convert.ToInt32(v)));
